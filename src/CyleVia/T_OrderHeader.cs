@@ -1,5 +1,4 @@
 namespace CyleVia {
-	using Welrevex.Model;
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
@@ -24,7 +23,7 @@ namespace CyleVia {
 		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		private string _WelrevexNO;
+		private string _MaximNO;
 		
 		private string _BrandId;
 		
@@ -153,10 +152,10 @@ namespace CyleVia {
 		/// </summary>
 		public T_OrderHeader() {
 			// When a product is added, attach_T_OrderProduct runs. When one is removed,
-			// detach_T_OrderProduct runs. Both associations join on WelrevexNO.
+			// detach_T_OrderProduct runs. Both associations join on MaximNO.
 			this._T_OrderProduct = new EntitySet<T_OrderProduct>(new Action<T_OrderProduct>(this.attach_T_OrderProduct), new Action<T_OrderProduct>(this.detach_T_OrderProduct));
 			// Same wiring for product items. These items also link straight to the header by
-			// WelrevexNO, not only through their product.
+			// MaximNO, not only through their product.
 			this._T_OrderProductItem = new EntitySet<T_OrderProductItem>(new Action<T_OrderProductItem>(this.attach_T_OrderProductItem), new Action<T_OrderProductItem>(this.detach_T_OrderProductItem));
 		}
 		
@@ -166,27 +165,27 @@ namespace CyleVia {
 		/// row is attached or inserted. Columns marked NOT NULL with CanBeNull=false are not
 		/// checked here; a null is only rejected when changes are submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WelrevexNO", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public string WelrevexNO {
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaximNO", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string MaximNO {
 			get {
-				return this._WelrevexNO;
+				return this._MaximNO;
 			}
 			set {
 				// Strings compare by value and ordinally. Assigning equal text from another
 				// instance raises no events and does not mark the row dirty. A change in letter
 				// case does count as a change.
-				if ((this._WelrevexNO != value)) {
+				if ((this._MaximNO != value)) {
 					// Must come before the assignment so the tracker can snapshot the old key
 					// value.
 					this.SendPropertyChanging();
-					this._WelrevexNO = value;
-					this.SendPropertyChanged("WelrevexNO");
+					this._MaximNO = value;
+					this.SendPropertyChanged("MaximNO");
 				}
 			}
 		}
 		
 		/// <summary>
-		/// Required column, like WelrevexNO. Nothing in this class guards against null. Text longer
+		/// Required column, like MaximNO. Nothing in this class guards against null. Text longer
 		/// than NVarChar(50) is not trimmed here either; the server rejects it when changes are
 		/// submitted.
 		/// </summary>
@@ -1056,10 +1055,10 @@ namespace CyleVia {
 		}	
 		
 		/// <summary>
-		/// One to many from this header to its products, matched on WelrevexNO at both ends. The
+		/// One to many from this header to its products, matched on MaximNO at both ends. The
 		/// getter always returns the same EntitySet instance, created in the constructor.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="T_OrderHeader_T_OrderProduct", Storage="_T_OrderProduct", ThisKey="WelrevexNO", OtherKey="WelrevexNO")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="T_OrderHeader_T_OrderProduct", Storage="_T_OrderProduct", ThisKey="MaximNO", OtherKey="MaximNO")]
 		public EntitySet<T_OrderProduct> T_OrderProduct {
 			get {
 				return this._T_OrderProduct;
@@ -1073,10 +1072,10 @@ namespace CyleVia {
 		}
 		
 		/// <summary>
-		/// One to many from this header to product items, also on WelrevexNO. It is kept apart from
+		/// One to many from this header to product items, also on MaximNO. It is kept apart from
 		/// the product association, so an item is reachable both here and through its product.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="T_OrderHeader_T_OrderProductItem", Storage="_T_OrderProductItem", ThisKey="WelrevexNO", OtherKey="WelrevexNO")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="T_OrderHeader_T_OrderProductItem", Storage="_T_OrderProductItem", ThisKey="MaximNO", OtherKey="MaximNO")]
 		public EntitySet<T_OrderProductItem> T_OrderProductItem {
 			get {
 				return this._T_OrderProductItem;

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Xml.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
-using COMM;
 using System.Configuration;
 
 namespace SELSATEC

@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using System.Data.SqlClient;
 using OOSCommon;
 using System.Data;
-using MaximModel.Model;
 using System.IO;
 
 namespace SELSATEC

@@ -79,7 +79,7 @@ select Brand,Seed,SeedDate,Prefix from AutoNum
 where Brand='{0}'
 ", EscapeSql(brandId));
 
-                DataTable dt1 = GetDBDataTble(strtbl1);
+                DataTable dt1 = GetDBDataTble(strtbl1, null);
 
                 // Rows[0] throws when AutoNum has no row for the brand.
                 sNo = sNo + dt1.Rows[0]["Prefix"] + DateTime.Now.ToString("yyMMdd");
@@ -91,7 +91,7 @@ where PI_No like '{0}%'
 order  by CreateOn desc
 ",EscapeSql(sNo));
 
-                DataTable dt= GetDBDataTble(strtbl);
+                DataTable dt= GetDBDataTble(strtbl, null);
                 if (dt.Rows.Count == 0)
                     sNo=sNo+"-01";
                 else
