@@ -111,7 +111,7 @@ namespace CyleVia
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_DataName", DbType="NVarChar(100)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_DataName", Name="OOS_DataName", DbType="NVarChar(100)")]
 		public string OBBETOR_DataName
 		{
 			get
@@ -231,7 +231,7 @@ namespace CyleVia
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_Note1", DbType="NVarChar(450)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_Note1", Name="OOS_Note1", DbType="NVarChar(450)")]
 		public string OBBETOR_Note1
 		{
 			get
@@ -256,7 +256,7 @@ namespace CyleVia
 		/// 50, 100 or 450 characters, which are enforced by the database on submit, not by this
 		/// setter.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_note2", DbType="NVarChar(MAX)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OBBETOR_note2", Name="OOS_Note2", DbType="NVarChar(MAX)")]
 		public string OBBETOR_note2
 		{
 			get
