@@ -423,7 +423,11 @@ namespace SqlServerStandIn
                 // NVarChar(MAX) is kept as NVarChar(-1), a type name SQLite accepts
                 s.Sql = Regex.Replace(Join(rewritten), @"\(\s*MAX\s*\)", "(-1)", RegexOptions.IgnoreCase);
                 if (verb == "CREATE" && statement[1].Is("TABLE"))
+                {
+                    // text compares as in SQL Server's default collation: case-insensitive
+                    s.Sql = Regex.Replace(s.Sql, @"\b(N?VarChar|N?Char)\s*\(\s*-?\d+\s*\)", "$0 COLLATE NOCASE", RegexOptions.IgnoreCase);
                     s.Sql = Regex.Replace(s.Sql, @"\s+BigInt\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(\s+NOT\s+NULL)?\s+PRIMARY\s+KEY", " INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
+                }
                 foreach (var token in rewritten)
                     if (token.Text.StartsWith("@") && !token.Text.StartsWith("@@")) s.Parameters.Add(token.Text);
                 result.Add(s);

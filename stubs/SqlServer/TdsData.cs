@@ -167,6 +167,16 @@ namespace SqlServerStandIn
                         if (type == 0xA5 || type == 0xAD) return b;
                         return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(b) : Encoding.UTF8.GetString(b);
                     }
+                case 0x63:
+                case 0x23:
+                    {
+                        Take(4);
+                        Take(5);
+                        int length = BitConverter.ToInt32(Take(4), 0);
+                        if (length < 0) return null;
+                        var b = Take(length);
+                        return type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.UTF8.GetString(b);
+                    }
                 case 0xF1:
                     {
                         if (Byte() == 1)

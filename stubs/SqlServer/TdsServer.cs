@@ -68,15 +68,24 @@ namespace SqlServerStandIn
                     {
                         if ((status & 0x08) != 0) session.Reset();
                         var reply = new TokenWriter();
-                        switch (type)
+                        try
                         {
-                            case 0x12: Prelogin(reply); break;
-                            case 0x10: Login(reply); break;
-                            case 0x01: session.Batch(message, reply); break;
-                            case 0x03: session.Rpc(message, reply); break;
-                            case 0x0E: session.Transaction(message, reply); break;
-                            case 0x06: reply.Done(0xFD, 0x20, 0, 0); break;
-                            default: throw new InvalidDataException("TDS packet type " + type);
+                            switch (type)
+                            {
+                                case 0x12: Prelogin(reply); break;
+                                case 0x10: Login(reply); break;
+                                case 0x01: session.Batch(message, reply); break;
+                                case 0x03: session.Rpc(message, reply); break;
+                                case 0x0E: session.Transaction(message, reply); break;
+                                case 0x06: reply.Done(0xFD, 0x20, 0, 0); break;
+                                default: throw new InvalidDataException("TDS packet type " + type);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            reply = new TokenWriter();
+                            reply.Error(ex.Message);
+                            reply.Done(0xFD, 0x02, 0, 0);
                         }
                         Send(stream, reply.ToArray());
                     }
