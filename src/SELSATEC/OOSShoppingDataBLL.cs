@@ -132,7 +132,7 @@ WHERE     p.IsEnabled=1 and p.oos_status=1 and p.BrandId = '{0}'  ", SqlText(_br
 
             if (_ProductCode.Trim() != "")
             {
-                strSQL += string.Format(" and ProductCode =  '{0}' ", SqlText(_ProductCode));
+                strSQL += string.Format(" and p.ProductCode =  '{0}' ", SqlText(_ProductCode));
             }
 
             if (!string.IsNullOrEmpty(_ProductCustNO))
