@@ -21,7 +21,6 @@ namespace SqlServerStandIn
 
         public string Upper { get { return Text.ToUpperInvariant(); } }
         public bool Is(string word) { return string.Equals(Text, word, StringComparison.OrdinalIgnoreCase); }
-        public bool IsWord { get { return Text.Length > 0 && (char.IsLetter(Text[0]) || Text[0] == '_' || Text[0] == '[' || Text[0] == '@' || Text[0] == '#'); } }
         /// <summary>The identifier without brackets.</summary>
         public string Name { get { return Text.StartsWith("[") ? Text.Substring(1, Text.Length - 2) : Text; } }
     }
@@ -206,8 +205,6 @@ namespace SqlServerStandIn
             return args;
         }
 
-        static List<Token> Lex(string text) { return Tokenize(text); }
-
         static string TypeText(List<Token> type) { return Join(type).Trim(); }
 
         /// <summary>Rewrites the T-SQL of one statement into SQLite's dialect.</summary>
@@ -238,7 +235,7 @@ namespace SqlServerStandIn
                 switch (t[i].Upper)
                 {
                     case "SCOPE_IDENTITY":
-                        replacement = Lex("last_insert_rowid()");
+                        replacement = Tokenize("last_insert_rowid()");
                         break;
                     case "GETDATE":
                         {
@@ -248,26 +245,20 @@ namespace SqlServerStandIn
                                 offset = string.Format(",'{0}{1} days'", t[close + 1].Text, t[close + 2].Text);
                                 t.RemoveRange(close + 1, 2);
                             }
-                            replacement = Lex("strftime('%Y-%m-%d %H:%M:%f','now','localtime'" + offset + ")");
+                            replacement = Tokenize("strftime('%Y-%m-%d %H:%M:%f','now','localtime'" + offset + ")");
                             break;
                         }
                     case "CONVERT":
-                        replacement = Lex("CAST(" + Join(args[1]) + " AS " + TypeText(args[0]) + ")");
-                        break;
-                    case "ISNULL":
-                        replacement = Lex("ifnull(" + Join(args[0]) + "," + Join(args[1]) + ")");
-                        break;
-                    case "LEN":
-                        replacement = Lex("length(" + Join(args[0]) + ")");
+                        replacement = Tokenize("CAST(" + Join(args[1]) + " AS " + TypeText(args[0]) + ")");
                         break;
                     case "STRING_AGG":
-                        replacement = Lex("group_concat(" + Join(args[0]) + "," + Join(args[1]) + ")");
+                        replacement = Tokenize("group_concat(" + Join(args[0]) + "," + Join(args[1]) + ")");
                         break;
                     case "RIGHT":
-                        replacement = Lex("substr(" + Join(args[0]) + ",-(" + Join(args[1]) + "))");
+                        replacement = Tokenize("substr(" + Join(args[0]) + ",-(" + Join(args[1]) + "))");
                         break;
                     case "CONCAT":
-                        replacement = Lex("(" + string.Join("||", args.Select(a => "ifnull(" + Join(a) + ",'')")) + ")");
+                        replacement = Tokenize("(" + string.Join("||", args.Select(a => "ifnull(" + Join(a) + ",'')")) + ")");
                         break;
                     default:
                         Routine function;
@@ -278,7 +269,7 @@ namespace SqlServerStandIn
                             {
                                 int p = function.ParameterNames.FindIndex(n => b.Is(n));
                                 if (p < 0) body.Add(new Token(b.Text, b.Space));
-                                else body.AddRange(Lex("(" + Join(args[p]) + ")"));
+                                else body.AddRange(Tokenize("(" + Join(args[p]) + ")"));
                             }
                             replacement = new List<Token> { new Token("(") };
                             replacement.AddRange(body);

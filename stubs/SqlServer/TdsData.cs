@@ -83,7 +83,7 @@ namespace SqlServerStandIn
         {
             var wide = new byte[8];
             Buffer.BlockCopy(b, 0, wide, 0, b.Length);
-            if (b.Length < 8 && b.Length > 1 && (b[b.Length - 1] & 0x80) != 0)
+            if (b.Length > 1 && b.Length < 8 && (b[b.Length - 1] & 0x80) != 0)
                 for (int i = b.Length; i < 8; i++) wide[i] = 0xFF;
             return BitConverter.ToInt64(wide, 0);
         }
@@ -97,12 +97,6 @@ namespace SqlServerStandIn
             byte type = Byte();
             switch (type)
             {
-                case 0x30: return (long)Byte();
-                case 0x34: return Integer(Take(2));
-                case 0x38: return Integer(Take(4));
-                case 0x7F: return Integer(Take(8));
-                case 0x32: return (long)Byte();
-                case 0x3E: return BitConverter.ToDouble(Take(8), 0);
                 case 0x26:
                 case 0x68:
                 case 0x6D:
@@ -113,14 +107,13 @@ namespace SqlServerStandIn
                         int length = Byte();
                         if (length == 0) return null;
                         var b = Take(length);
-                        if (type == 0x26) return length == 1 ? b[0] : Integer(b);
+                        if (type == 0x26) return Integer(b);
                         if (type == 0x68) return (long)b[0];
-                        if (type == 0x6D) return length == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
+                        if (type == 0x6D) return BitConverter.ToDouble(b, 0);
                         if (type == 0x24) return new Guid(b).ToString();
-                        int days = BitConverter.ToInt32(b, 0);
-                        long ticks = length == 8 ? BitConverter.ToUInt32(b, 4) * 10000000L / 300 : BitConverter.ToUInt16(b, 2) * 600000000L;
-                        if (length == 4) days = BitConverter.ToUInt16(b, 0);
-                        return DateText(new DateTime(1900, 1, 1).AddDays(days).AddTicks(ticks));
+                        // days since 1900-01-01, then 1/300 seconds since midnight
+                        long ticks = BitConverter.ToUInt32(b, 4) * 10000000L / 300;
+                        return DateText(new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddTicks(ticks));
                     }
                 case 0x6A:
                 case 0x6C:
@@ -134,28 +127,10 @@ namespace SqlServerStandIn
                         var magnitude = new BigInteger(Take(length - 1).Concat(new byte[] { 0 }).ToArray());
                         return (double)(decimal)(positive ? magnitude : -magnitude) / Math.Pow(10, scale);
                     }
-                case 0x2A:
-                case 0x28:
-                    {
-                        int scale = type == 0x2A ? Byte() : 0;
-                        int length = Byte();
-                        if (length == 0) return null;
-                        var b = Take(length);
-                        var time = new byte[8];
-                        Buffer.BlockCopy(b, 0, time, 0, length - 3);
-                        int days = b[length - 3] | (b[length - 2] << 8) | (b[length - 1] << 16);
-                        long ticks = type == 0x2A ? BitConverter.ToInt64(time, 0) * (long)Math.Pow(10, 7 - scale) : 0;
-                        return DateText(new DateTime(1, 1, 1).AddDays(days).AddTicks(ticks));
-                    }
                 case 0xE7:
-                case 0xEF:
-                case 0xA7:
-                case 0xAF:
-                case 0xA5:
-                case 0xAD:
                     {
                         int max = UShort();
-                        if (type != 0xA5 && type != 0xAD) Take(5);
+                        Take(5);
                         byte[] b;
                         if (max == 0xFFFF) b = Plp();
                         else
@@ -163,19 +138,16 @@ namespace SqlServerStandIn
                             int length = UShort();
                             b = length == 0xFFFF ? null : Take(length);
                         }
-                        if (b == null) return null;
-                        if (type == 0xA5 || type == 0xAD) return b;
-                        return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(b) : Encoding.UTF8.GetString(b);
+                        return b == null ? null : Encoding.Unicode.GetString(b);
                     }
                 case 0x63:
-                case 0x23:
                     {
                         Take(4);
                         Take(5);
                         int length = BitConverter.ToInt32(Take(4), 0);
                         if (length < 0) return null;
                         var b = Take(length);
-                        return type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.UTF8.GetString(b);
+                        return Encoding.Unicode.GetString(b);
                     }
                 case 0xF1:
                     {

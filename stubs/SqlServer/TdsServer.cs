@@ -297,8 +297,9 @@ namespace SqlServerStandIn
                 w.Done(0xFD, 0, 0, 0);
             }
 
-            /// <summary>Runs a T-SQL batch; results go to w (none when w is null). Returns false
-            /// after an error, which has then been written.</summary>
+            /// <summary>Runs a T-SQL batch; results go to w (none when w is null), each closed by
+            /// doneToken (DONE, or DONEINPROC in a procedure call). Returns false after an error,
+            /// which has then been written.</summary>
             public bool Execute(string sql, Dictionary<string, object> values, TokenWriter w, byte doneToken = 0xFD)
             {
                 List<Statement> statements;
@@ -312,7 +313,7 @@ namespace SqlServerStandIn
                 {
                     if (w == null) throw;
                     w.Error(ex.Message);
-                    w.Done(doneToken == 0xFF ? (byte)0xFE : (byte)0xFD, 0x02, 0, 0);
+                    w.Done(doneToken == 0xFF ? (byte)0xFE : doneToken, 0x02, 0, 0);
                     return false;
                 }
                 foreach (var statement in statements)
@@ -333,12 +334,12 @@ namespace SqlServerStandIn
                                 if (reader.FieldCount > 0)
                                 {
                                     int rows = Results.Write(reader, statement, w);
-                                    w.Done(doneToken == 0xFF ? (byte)0xFF : (byte)0xFD, 0x11, 0xC1, rows);
+                                    w.Done(doneToken, 0x11, 0xC1, rows);
                                 }
                                 else
                                 {
                                     ushort command2 = statement.Verb == "INSERT" ? (ushort)0xC3 : statement.Verb == "UPDATE" ? (ushort)0xC5 : statement.Verb == "DELETE" ? (ushort)0xC4 : (ushort)0;
-                                    w.Done(doneToken == 0xFF ? (byte)0xFF : (byte)0xFD, (ushort)(command2 != 0 ? 0x11 : 0x01), command2, Math.Max(0, reader.RecordsAffected));
+                                    w.Done(doneToken, (ushort)(command2 != 0 ? 0x11 : 0x01), command2, Math.Max(0, reader.RecordsAffected));
                                 }
                             }
                         }
@@ -347,7 +348,7 @@ namespace SqlServerStandIn
                     {
                         if (w == null) throw new Exception(ex.Message + " in: " + statement.Sql, ex);
                         w.Error(ex.Message);
-                        w.Done(doneToken == 0xFF ? (byte)0xFE : (byte)0xFD, 0x02, 0, 0);
+                        w.Done(doneToken == 0xFF ? (byte)0xFE : doneToken, 0x02, 0, 0);
                         return false;
                     }
                 }
