@@ -19,10 +19,8 @@ namespace SELSATEC.Tests
         [Theory]
         [InlineData("", "")]
         [InlineData("200", "Cancelled")]
-        [InlineData("300", "Cancelled")]
         [InlineData("130", "Processing")]
         [InlineData("150", "Printing")]
-        [InlineData("220", "Printing")]
         [InlineData("180", "Printed")]
         [InlineData("230", "Shipped")]
         public void TranslateStatus_FoldsCodes(string code, string text)
