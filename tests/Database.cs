@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using SqlServerStandIn;
 using Xunit;
 
@@ -54,6 +55,12 @@ namespace SELSATEC.Tests
                 new SqlDataAdapter(Command(connection, sql, values)).Fill(table);
                 return table;
             }
+        }
+
+        /// <summary>A column's cells joined by commas.</summary>
+        public static string Cells(DataTable dt, string column)
+        {
+            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()));
         }
 
         public static object Scalar(string sql, params object[] values)

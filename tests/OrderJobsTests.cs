@@ -68,11 +68,6 @@ namespace SELSATEC.Tests
             return Import(brand, Lines(brand, new object[] { "P2", 100, "Red" }, new object[] { "P1", 10, "Green" }, new object[] { "P2", 200, "Blue" }));
         }
 
-        static string Cells(DataTable dt, string column)
-        {
-            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()));
-        }
-
         [Fact]
         public void Import_WritesTheFiveDraftTables()
         {
@@ -85,18 +80,18 @@ namespace SELSATEC.Tests
             Assert.Equal(110, header["OrderStatus"]);
             Assert.Equal(7L, header["FileDataLogID"]);
             DataTable products = Database.Query("select * from T_OrderProduct where MaximNO = @p0 order by OrderProductNO", no);
-            Assert.Equal(no + "-001," + no + "-002", Cells(products, "OrderProductNO"));
-            Assert.Equal("AB-P1,AB-P2", Cells(products, "ProductCode"));
-            Assert.Equal("10,300", Cells(products, "OrderQty"));
+            Assert.Equal(no + "-001," + no + "-002", Database.Cells(products, "OrderProductNO"));
+            Assert.Equal("AB-P1,AB-P2", Database.Cells(products, "ProductCode"));
+            Assert.Equal("10,300", Database.Cells(products, "OrderQty"));
             DataTable items = Database.Query("select * from T_OrderProductItem where MaximNO = @p0 order by ProductItemNO", no);
-            Assert.Equal(no + "-001-0001," + no + "-002-0001," + no + "-002-0002", Cells(items, "ProductItemNO"));
-            Assert.Equal("10,100,200", Cells(items, "OrderQty"));
-            Assert.Equal("B1,B1,B1", Cells(items, "BOM01"));
+            Assert.Equal(no + "-001-0001," + no + "-002-0001," + no + "-002-0002", Database.Cells(items, "ProductItemNO"));
+            Assert.Equal("10,100,200", Database.Cells(items, "OrderQty"));
+            Assert.Equal("B1,B1,B1", Database.Cells(items, "BOM01"));
             DataTable vars = Database.Query("select * from T_OrderProductItemVarData where MaximNO = @p0 order by ProductItemNO", no);
-            Assert.Equal("Green,Red,Blue", Cells(vars, "var001"));
-            Assert.Equal("1/1,1/2,2/2", Cells(vars, "ItemRowId"));
+            Assert.Equal("Green,Red,Blue", Database.Cells(vars, "var001"));
+            Assert.Equal("1/1,1/2,2/2", Database.Cells(vars, "ItemRowId"));
             DataTable labels = Database.Query("select * from T_OrderProductItemVarDefine where MaximNO = @p0 order by ProductItemNO", no);
-            Assert.Equal(no + "-002-0001," + no + "-002-0002", Cells(labels, "ProductItemNO"));
+            Assert.Equal(no + "-002-0001," + no + "-002-0002", Database.Cells(labels, "ProductItemNO"));
             Assert.Contains("<Text>Blue</Text>", labels.Rows[1]["XMLData"].ToString());
         }
 
@@ -105,7 +100,7 @@ namespace SELSATEC.Tests
         {
             string no = Import("PDT001", Lines("PDT001", new object[] { "P2", 100, "Red" }, new object[] { "P2", 200, "Blue" }));
             DataTable items = Database.Query("select * from T_OrderProductItem where MaximNO = @p0", no);
-            Assert.Equal("300", Cells(items, "OrderQty"));
+            Assert.Equal("300", Database.Cells(items, "OrderQty"));
             Assert.Equal("1/1", Database.Scalar("select ItemRowId from T_OrderProductItemVarData where MaximNO = @p0", no));
             Assert.Contains("<Text>Red</Text>", Database.Scalar("select XMLData from T_OrderProductItemVarDefine where MaximNO = @p0", no).ToString());
 
@@ -140,15 +135,15 @@ namespace SELSATEC.Tests
             Database.Exec("update T_OrderProductItem set OrderQty = 0 where ProductItemNO = @p0", no + "-002-0001");
             new NewOOSDBBLL().ConfirmOrder(no);
             Assert.Equal("AB-C", Database.Scalar("select CustomerId from O_OrderHeader where MaximNO = @p0", no));
-            Assert.Equal(no + "-001-0001," + no + "-002-0002", Cells(Database.Query("select ProductItemNO from O_OrderProductItem where MaximNO = @p0 order by ProductItemNO", no), "ProductItemNO"));
-            Assert.Equal("Green,Blue", Cells(Database.Query("select var001 from O_OrderProductItemVarData where MaximNO = @p0 order by ProductItemNO", no), "var001"));
+            Assert.Equal(no + "-001-0001," + no + "-002-0002", Database.Cells(Database.Query("select ProductItemNO from O_OrderProductItem where MaximNO = @p0 order by ProductItemNO", no), "ProductItemNO"));
+            Assert.Equal("Green,Blue", Database.Cells(Database.Query("select var001 from O_OrderProductItemVarData where MaximNO = @p0 order by ProductItemNO", no), "var001"));
             Assert.Equal(1, Database.Query("select * from O_OrderProductItemVarDefine where MaximNO = @p0", no).Rows.Count);
             DataTable work = Database.Query("select * from WorkOrder where MaximNO = @p0 order by WorkOrderNO", no);
-            Assert.Equal(no + "-001," + no + "-002", Cells(work, "WorkOrderNO"));
-            Assert.Equal("10,200", Cells(work, "ProduceQty"));
-            Assert.Equal("1,1", Cells(work, "ItemRowCount"));
-            Assert.Equal("130,130", Cells(work, "Produce_Status"));
-            Assert.Equal("W1,W1", Cells(work, "WorkShop"));
+            Assert.Equal(no + "-001," + no + "-002", Database.Cells(work, "WorkOrderNO"));
+            Assert.Equal("10,200", Database.Cells(work, "ProduceQty"));
+            Assert.Equal("1,1", Database.Cells(work, "ItemRowCount"));
+            Assert.Equal("130,130", Database.Cells(work, "Produce_Status"));
+            Assert.Equal("W1,W1", Database.Cells(work, "WorkShop"));
 
             string all = ImportThreeLines("AB");
             Database.Exec("update T_OrderProductItem set OrderQty = 0 where ProductItemNO = @p0", all + "-002-0001");
@@ -177,16 +172,16 @@ namespace SELSATEC.Tests
             DataRow header = Database.Query("select * from T_OrderHeader where MaximNO = @p0", copy).Rows[0];
             Assert.Equal(no, header["OrderCopyFrom"]);
             Assert.Equal(110, header["OrderStatus"]);
-            Assert.Equal("4,50", Cells(Database.Query("select OrderQty from T_OrderProduct where MaximNO = @p0 order by OrderProductNO", copy), "OrderQty"));
+            Assert.Equal("4,50", Database.Cells(Database.Query("select OrderQty from T_OrderProduct where MaximNO = @p0 order by OrderProductNO", copy), "OrderQty"));
             DataTable items = Database.Query("select * from T_OrderProductItem where MaximNO = @p0 order by ProductItemNO", copy);
-            Assert.Equal(copy + "-001-0001," + copy + "-002-0002", Cells(items, "ProductItemNO"));
-            Assert.Equal("1,1", Cells(items, "ItemRowNO"));
+            Assert.Equal(copy + "-001-0001," + copy + "-002-0002", Database.Cells(items, "ProductItemNO"));
+            Assert.Equal("1,1", Database.Cells(items, "ItemRowNO"));
             Assert.Equal("Blue", Database.Scalar("select var001 from T_OrderProductItemVarData where ProductItemNO = @p0", copy + "-002-0002"));
 
             string whole = new NewOOSDBBLL().CopyOrderByMaximNO(no);
             Assert.Equal(no, Database.Scalar("select OrderCopyFrom from T_OrderHeader where MaximNO = @p0", whole));
             Assert.Equal("", Database.Scalar("select PI_NO from T_OrderHeader where MaximNO = @p0", whole));
-            Assert.Equal("100,200", Cells(Database.Query("select OrderQty from T_OrderProductItem where OrderProductNO = @p0 order by ItemRowNO", whole + "-002"), "OrderQty"));
+            Assert.Equal("100,200", Database.Cells(Database.Query("select OrderQty from T_OrderProductItem where OrderProductNO = @p0 order by ItemRowNO", whole + "-002"), "OrderQty"));
             Assert.Equal(2, Database.Query("select * from T_OrderProductItemVarDefine where MaximNO = @p0", whole).Rows.Count);
         }
 

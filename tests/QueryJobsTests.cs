@@ -15,11 +15,6 @@ namespace SELSATEC.Tests
     [Collection("database")]
     public class QueryJobsTests
     {
-        static string Cells(DataTable dt, string column)
-        {
-            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()));
-        }
-
         static string Confirmed(string confirmDate, int status, object isPayment)
         {
             string no = OrderJobsTests.ImportThreeLines("QY");
@@ -48,10 +43,10 @@ namespace SELSATEC.Tests
             Assert.Equal("In process", row["CustomerStatus"]);
             Assert.Equal(new DateTime(2026, 3, 5, 10, 0, 0), row["ConfirmDate"]);
 
-            Assert.Equal(march, Cells(repeat(new List<string> { "130" }, "", "", "", ""), "MaximNO"));
-            Assert.Equal(march, Cells(repeat(new List<string> { "1" }, "", "", "", ""), "MaximNO"));
-            Assert.Equal(april, Cells(repeat(new List<string>(), "False", "", "", ""), "MaximNO"));
-            Assert.Equal(march, Cells(repeat(new List<string>(), "True", "2026-03-01", "2026-03-06", "QY-P1,QY-P9"), "MaximNO"));
+            Assert.Equal(march, Database.Cells(repeat(new List<string> { "130" }, "", "", "", ""), "MaximNO"));
+            Assert.Equal(march, Database.Cells(repeat(new List<string> { "1" }, "", "", "", ""), "MaximNO"));
+            Assert.Equal(april, Database.Cells(repeat(new List<string>(), "False", "", "", ""), "MaximNO"));
+            Assert.Equal(march, Database.Cells(repeat(new List<string>(), "True", "2026-03-01", "2026-03-06", "QY-P1,QY-P9"), "MaximNO"));
             DataTable none = repeat(new List<string>(), "", "2026-05-01", "", "");
             Assert.Empty(none.Rows.Cast<DataRow>());
             Assert.False(none.Columns.Contains("Seq"));
@@ -62,7 +57,7 @@ namespace SELSATEC.Tests
             Directory.CreateDirectory(logPath);
             int logs = Directory.GetFiles(logPath, "*jdoe_Sql*").Length;
             DataTable cancelled = cls.GetCancelOrder(0, 10, "QY-PS", "", "", "", new List<string> { "200" }, "", "", "", "", "", "", "");
-            Assert.Equal(march, Cells(cancelled, "MaximNO"));
+            Assert.Equal(march, Database.Cells(cancelled, "MaximNO"));
             Assert.Equal("Cancelled", cancelled.Rows[0]["CustomerStatus"]);
             string[] files = Directory.GetFiles(logPath, "*jdoe_Sql*");
             Assert.Equal(logs + 1, files.Length);
@@ -100,11 +95,11 @@ namespace SELSATEC.Tests
             Database.Exec("insert into Tbl_Customer_Shipto (CustomerId, ShiptoId) values ('CQ', 'S-1'), ('CQ', 'S-2'), ('CQ', 'S-3')");
             Database.Exec("insert into Tbl_ShipToAddress (ShipToAddressId, ShipToId, oos_name, IsEnabled, oos_isdefaultaddr) values ('A-1', 'S-2', 'a1', 1, 0), ('A-2', 'S-2', 'a2', 1, 1), ('A-3', 'S-2', 'a3', 0, 1)");
             var cls = new SELSATECClass();
-            Assert.Equal("alpha,beta", Cells(cls.GetBilltoAccountByCustomer("CQ"), "name"));
-            Assert.Equal("aaa", Cells(cls.GetBilltoAccountByBillToId("B-3"), "Name"));
-            Assert.Equal("S-2,S-1", Cells(cls.GetShiptoAccountDefaultByCustomerID("CQ"), "ShiptoId"));
-            Assert.Equal("A-2,A-1", Cells(cls.GetShipAddressAccountByShiptoID("S-2"), "ShipToAddressId"));
-            Assert.Equal("a3", Cells(cls.GetShiptoAddressByShopToAddressId("A-3"), "oos_name"));
+            Assert.Equal("alpha,beta", Database.Cells(cls.GetBilltoAccountByCustomer("CQ"), "name"));
+            Assert.Equal("aaa", Database.Cells(cls.GetBilltoAccountByBillToId("B-3"), "Name"));
+            Assert.Equal("S-2,S-1", Database.Cells(cls.GetShiptoAccountDefaultByCustomerID("CQ"), "ShiptoId"));
+            Assert.Equal("A-2,A-1", Database.Cells(cls.GetShipAddressAccountByShiptoID("S-2"), "ShipToAddressId"));
+            Assert.Equal("a3", Database.Cells(cls.GetShiptoAddressByShopToAddressId("A-3"), "oos_name"));
             Assert.Equal("PSQ", cls.GetCusomerDefaultPSID("CQ"));
             Assert.Equal("", cls.GetCusomerDefaultPSID("C-NONE"));
         }
@@ -118,12 +113,12 @@ namespace SELSATEC.Tests
             Database.Exec("insert into Tbl_PrintShopCurrencySet (PrintShopId, BrandId, CurrencyId) values ('T13-1', 'B13', 'USD')");
             Database.Exec("insert into Tbl_SalesEmail (OOS_name, OOS_SalesEmailAddress, PrintShopId, BrandId, IsEnabled, oos_mailtype) values ('s1', 'a@x.com; b@x.com;;', 'T13-1', 'B13', 1, 1), ('s2', 'b@x.com;c@x.com', 'T13-1', 'B13', 1, 1), ('s3', 'd@x.com', 'T13-1', 'B13', 0, 1), ('s4', 'e@x.com', 'T13-1', 'B13', 1, 2)");
             var cls = new SELSATECClass();
-            Assert.Equal("Alpha Shop,Beta Shop", Cells(cls.GetPrintShop("T13"), "PrintShop"));
-            string all = Cells(cls.GetPrintShop(""), "PrintShop");
+            Assert.Equal("Alpha Shop,Beta Shop", Database.Cells(cls.GetPrintShop("T13"), "PrintShop"));
+            string all = Database.Cells(cls.GetPrintShop(""), "PrintShop");
             Assert.Contains("Alpha Shop", all);
             Assert.DoesNotContain("Closed Shop", all);
-            Assert.Equal("Beta Shop", Cells(cls.GetPrintShopByVnd("C13"), "PrintShop"));
-            Assert.Equal("T13-2,T13-1", Cells(cls.GetPrintShopByBrand("B13"), "PrintShopId"));
+            Assert.Equal("Beta Shop", Database.Cells(cls.GetPrintShopByVnd("C13"), "PrintShop"));
+            Assert.Equal("T13-2,T13-1", Database.Cells(cls.GetPrintShopByBrand("B13"), "PrintShopId"));
             Assert.Equal("USD", cls.GetPlaceOrderCurrency("T13-1", "B13"));
             Assert.Equal("", cls.GetPlaceOrderCurrency("T13-2", "B13"));
             Assert.Equal(new[] { "a@x.com", "b@x.com", "c@x.com" }, cls.GetSailsEmailBypsIdcusId("T13-1", "B13", 1));
@@ -159,19 +154,19 @@ namespace SELSATEC.Tests
             Database.Exec("insert into Tbl_PayTypeList (OOS_PayType, OOS_PaytypeCName, IsEnabled) values (1, '月结', 1), (2, '现金', 0)");
             Database.Exec("insert into Tbl_Currency (CurrencyId, CurrencySymbol, CurrencyName, ISOCurrencyCode, IsEnabled) values ('C-USD', '$', 'Dollar', 'usd', 1), ('C-RMB', '¥', 'Yuan', 'CNY', 0)");
             var cls = new SELSATECClass();
-            string brands = Cells(cls.GetBrandList(), "BrandId");
+            string brands = Database.Cells(cls.GetBrandList(), "BrandId");
             Assert.Contains("RB1", brands);
             Assert.DoesNotContain("RB2", brands);
             Assert.Equal("Shut", cls.GetBrandName("RB2"));
             Assert.Throws<IndexOutOfRangeException>(() => cls.GetBrandName("NONE"));
-            Assert.Equal("Label", Cells(cls.GetMaximProdCateList(), "MaximProdCateName"));
-            Assert.Equal("Normal,Care label", Cells(cls.GetProductTypeList(), "ProductTypeName"));
-            Assert.Equal("Normal,Urgent", Cells(cls.GetLevelTypeList(), "LevelName"));
-            Assert.Equal("Main", Cells(cls.GetWorkShopList(), "WorkShopName"));
-            Assert.Equal("Offset", Cells(cls.GetPrintTypeList(), "PrintTypeName"));
-            Assert.Equal("Star", Cells(cls.GetEndmarkTypeList(), "EndmarkTypeName"));
-            Assert.Equal("Bag", Cells(cls.GetPcsFillTypeList(), "PCSFillTypeName"));
-            Assert.Equal("On", Cells(cls.GetProductStatusDesc(), "ProductStatusName"));
+            Assert.Equal("Label", Database.Cells(cls.GetMaximProdCateList(), "MaximProdCateName"));
+            Assert.Equal("Normal,Care label", Database.Cells(cls.GetProductTypeList(), "ProductTypeName"));
+            Assert.Equal("Normal,Urgent", Database.Cells(cls.GetLevelTypeList(), "LevelName"));
+            Assert.Equal("Main", Database.Cells(cls.GetWorkShopList(), "WorkShopName"));
+            Assert.Equal("Offset", Database.Cells(cls.GetPrintTypeList(), "PrintTypeName"));
+            Assert.Equal("Star", Database.Cells(cls.GetEndmarkTypeList(), "EndmarkTypeName"));
+            Assert.Equal("Bag", Database.Cells(cls.GetPcsFillTypeList(), "PCSFillTypeName"));
+            Assert.Equal("On", Database.Cells(cls.GetProductStatusDesc(), "ProductStatusName"));
             var levels = new Dictionary<int, string> { { 1, "Normal" }, { 2, "Urgent" } };
             Assert.Equal(levels, cls.GetDicServiceIdName());
             Assert.Equal(levels, cls.GetPF_Dic_ServiceName());
