@@ -241,7 +241,7 @@ namespace SqlServerStandIn
                 w.Int(0);
                 w.UShort(0x0001);
                 w.Byte(c.Code);
-                if (c.Code == 0xE7) { w.UShort(c.Plp ? 0xFFFF : c.Length); w.Bytes(0x09, 0x04, 0xD0, 0x00, 0x34); }
+                if (c.Code == 0xE7) { w.UShort(c.Plp ? 0xFFFF : c.Length); w.Bytes(TdsServer.Collation); }
                 else if (c.Code == 0xF1) w.Byte(0);
                 else w.Byte((byte)c.Length);
                 if (c.Code == 0x6A) { w.Byte(c.Precision); w.Byte(c.Scale); }

@@ -3,7 +3,6 @@
 // hands every statement, translated by TSql, to one SQLite connection per client session.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -18,7 +17,7 @@ namespace SqlServerStandIn
     public class TdsServer : IDisposable
     {
         const int PacketSize = 4096;
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         readonly TcpListener listener;
         readonly string connectionString;
