@@ -50,6 +50,8 @@ namespace SELSATEC.Tests
             Assert.Equal(1, bll.ExecuteNonQuery("delete from Tbl_ServiceLevel where LevelID = 107"));
             Assert.Equal(1, bll.ExecuteSqlTran(new List<string> { "delete from Tbl_ServiceLevel where LevelID = 102" }));
             Assert.Equal("1", bll.ExecuteScalar("select count(*) from Tbl_ServiceLevel where LevelID > 100"));
+            bll.ExecuteNonQuery("update Tbl_ServiceLevel set LevelName = null where LevelID = 101");
+            Assert.Equal("", bll.ExecuteScalar("select LevelName from Tbl_ServiceLevel where LevelID = 101"));
             bll.ExecuteNonQuery("delete from Tbl_ServiceLevel where LevelID > 100");
             Assert.Throws<NullReferenceException>(() => bll.ExecuteScalar("select LevelID from Tbl_ServiceLevel where LevelID = 99"));
         }

@@ -31,7 +31,7 @@ namespace SELSATEC.Tests
                         brand + "-" + p[0], p[0], brand, p[1], p[2], p[3], p[4]);
                 Database.Exec("insert into AutoNum (Brand, Seed, Prefix) values (@p0, 0, @p0)", brand);
                 Database.Exec("insert into Tbl_OrderHeaderVarDataName (BrandType, FormatId, PrintShopId, CustomerId, CustomerPO, CurrencyId, VendorNumber) values (@p0, 'F1', 'PrintShop', 'Customer', 'PO', 'Currency', 'Vendor')", brand);
-                Database.Exec("insert into Tbl_OrderProductVarDataName (BrandType, FormatId) values (@p0, 'F1')", brand);
+                Database.Exec("insert into Tbl_OrderProductVarDataName (BrandType, FormatId, CustArtWork_PDF) values (@p0, 'F1', 'Artwork')", brand);
                 Database.Exec("insert into Tbl_OrderProductItemVarDataName (BrandType, FormatId, BOM01) values (@p0, 'F1', 'Bom')", brand);
                 Database.Exec("insert into Tbl_STDVarDataName (BrandType, FormatId, var001, var002) values (@p0, 'F1', 'Color', 'Size')", brand);
                 Database.Exec("insert into Tbl_CUSTVarDataName (BrandType, FormatId, XMLData) values (@p0, 'F1', @p1)", brand, "<NewDataSet><Label><Text>Color</Text><Width>Size</Width></Label></NewDataSet>");
@@ -44,10 +44,10 @@ namespace SELSATEC.Tests
         public static DataTable Lines(string brand, params object[][] lines)
         {
             var dt = new DataTable();
-            foreach (var c in new[] { "ProductCode", "FileDataLogID", "Quantity", "PrintShop", "Customer", "PO", "Currency", "Bom", "Color", "Size" })
+            foreach (var c in new[] { "ProductCode", "FileDataLogID", "Quantity", "PrintShop", "Customer", "PO", "Currency", "Bom", "Color", "Size", "Artwork" })
                 dt.Columns.Add(c);
             foreach (var l in lines)
-                dt.Rows.Add(l[0], "7", l[1], brand + "-PS", brand + "-C", "PO-1", "RMB", "B1", l[2], "S");
+                dt.Rows.Add(l[0], "7", l[1], brand + "-PS", brand + "-C", "PO-1", "RMB", "B1", l[2], "S", l[0] + ".pdf");
             return dt;
         }
 
@@ -83,6 +83,7 @@ namespace SELSATEC.Tests
             Assert.Equal(no + "-001," + no + "-002", Database.Cells(products, "OrderProductNO"));
             Assert.Equal("AB-P1,AB-P2", Database.Cells(products, "ProductCode"));
             Assert.Equal("10,300", Database.Cells(products, "OrderQty"));
+            Assert.Equal("P1.pdf,P2.pdf", Database.Cells(products, "CustArtWork_PDF"));
             DataTable items = Database.Query("select * from T_OrderProductItem where MaximNO = @p0 order by ProductItemNO", no);
             Assert.Equal(no + "-001-0001," + no + "-002-0001," + no + "-002-0002", Database.Cells(items, "ProductItemNO"));
             Assert.Equal("10,100,200", Database.Cells(items, "OrderQty"));

@@ -98,7 +98,7 @@ namespace OOSDataCore
         }
 
         /// <summary>
-        /// First column of the first row, or null when there is none or it is NULL.
+        /// First column of the first row, or null when there is none.
         /// </summary>
         public object ExecuteScalar(CommandType type, string sql, params IDbDataParameter[] paras)
         {
@@ -108,7 +108,7 @@ namespace OOSDataCore
                 conn.Open();
                 object value = cmd.ExecuteScalar();
                 cmd.Parameters.Clear();
-                return value == DBNull.Value ? null : value;
+                return value;
             }
         }
 

@@ -242,12 +242,10 @@ namespace SELSATEC
                         string field_declare = OrderProductTaleAndData.Columns[j].ToString();
                         if (OrderProductTaleAndData.Rows[0][field_declare].ToString().Trim() != "")
                         {
-                            // The check is against the import's columns, but the value is read
-                            // from the Tbl_Product row, so prodrows must also have that column or
-                            // the indexer throws.
+                            // The value comes from the product's first import line.
                             if (ditem.Columns.Contains(OrderProductTaleAndData.Rows[0][field_declare].ToString()))
                             {
-                                rowop_row[field_declare] = prodrows[0][OrderProductTaleAndData.Rows[0][field_declare].ToString()].ToString();
+                                rowop_row[field_declare] = ditem.Rows[0][OrderProductTaleAndData.Rows[0][field_declare].ToString()].ToString();
                             }
 
                         }
