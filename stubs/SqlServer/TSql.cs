@@ -205,6 +205,12 @@ namespace SqlServerStandIn
             return args;
         }
 
+        /// <summary>Whether t[i] is a dbo. schema prefix.</summary>
+        static bool IsDbo(List<Token> t, int i)
+        {
+            return (t[i].Is("dbo") || t[i].Is("[dbo]")) && i + 1 < t.Count && t[i + 1].Text == ".";
+        }
+
         static string TypeText(List<Token> type) { return Join(type).Trim(); }
 
         /// <summary>Rewrites the T-SQL of one statement into SQLite's dialect.</summary>
@@ -214,7 +220,7 @@ namespace SqlServerStandIn
             for (int i = 0; i < t.Count; i++)
             {
                 // [dbo].X and dbo.X name the same table as X
-                if ((t[i].Is("dbo") || t[i].Is("[dbo]")) && i + 1 < t.Count && t[i + 1].Text == ".")
+                if (IsDbo(t, i))
                 {
                     string space = t[i].Space;
                     t.RemoveRange(i, 2);
@@ -370,7 +376,7 @@ namespace SqlServerStandIn
             if (t.Count < 3 || !t[0].Is("CREATE") || !(t[1].Is("PROCEDURE") || t[1].Is("PROC") || t[1].Is("FUNCTION")))
                 return false;
             int i = 2;
-            if ((t[i].Is("dbo") || t[i].Is("[dbo]")) && t[i + 1].Text == ".") i += 2;
+            if (IsDbo(t, i)) i += 2;
             string name = t[i].Name;
             var routine = new Routine();
             int asIndex = -1;
@@ -402,10 +408,10 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Translates a T-SQL batch into SQLite statements; SET and USE are dropped.</summary>
-        public List<Statement> Translate(string batch)
+        public List<Statement> Translate(List<Token> batch)
         {
             var result = new List<Statement>();
-            foreach (var statement in Split(Tokenize(batch)))
+            foreach (var statement in Split(batch))
             {
                 string verb = statement[0].Upper;
                 if (verb == "SET" || verb == "USE") continue;

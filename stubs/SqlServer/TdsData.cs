@@ -33,7 +33,8 @@ namespace SqlServerStandIn
             Long(rows);
         }
 
-        public void Error(string message)
+        /// <summary>An error, then the DONE-kind token that ends the request with its error bit.</summary>
+        public void Fail(string message, byte token)
         {
             string server = "standin";
             Byte(0xAA);
@@ -45,6 +46,7 @@ namespace SqlServerStandIn
             BVarChar(server);
             BVarChar("");
             Int(1);
+            Done(token, 0x02, 0, 0);
         }
     }
 

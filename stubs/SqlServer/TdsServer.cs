@@ -83,8 +83,7 @@ namespace SqlServerStandIn
                         catch (Exception ex)
                         {
                             reply = new TokenWriter();
-                            reply.Error(ex.Message);
-                            reply.Done(0xFD, 0x02, 0, 0);
+                            reply.Fail(ex.Message, 0xFD);
                         }
                         Send(stream, reply.ToArray());
                     }
@@ -249,8 +248,7 @@ namespace SqlServerStandIn
                     Routine routine;
                     if (!server.Dialect.Procedures.TryGetValue(name, out routine))
                     {
-                        w.Error("Could not find stored procedure '" + procedure + "'.");
-                        w.Done(0xFE, 0x02, 0, 0);
+                        w.Fail("Could not find stored procedure '" + procedure + "'.", 0xFE);
                         return;
                     }
                     sql = TSql.Join(routine.Body);
@@ -301,18 +299,18 @@ namespace SqlServerStandIn
             /// which has then been written.</summary>
             public bool Execute(string sql, Dictionary<string, object> values, TokenWriter w, byte doneToken = 0xFD)
             {
+                byte failToken = doneToken == 0xFF ? (byte)0xFE : doneToken;
                 List<Statement> statements;
                 try
                 {
-                    var definition = TSql.Tokenize(sql);
-                    if (server.Dialect.Define(definition)) return true;
-                    statements = server.Dialect.Translate(sql);
+                    var tokens = TSql.Tokenize(sql);
+                    if (server.Dialect.Define(tokens)) return true;
+                    statements = server.Dialect.Translate(tokens);
                 }
                 catch (Exception ex)
                 {
                     if (w == null) throw;
-                    w.Error(ex.Message);
-                    w.Done(doneToken == 0xFF ? (byte)0xFE : doneToken, 0x02, 0, 0);
+                    w.Fail(ex.Message, failToken);
                     return false;
                 }
                 foreach (var statement in statements)
@@ -346,8 +344,7 @@ namespace SqlServerStandIn
                     catch (Exception ex)
                     {
                         if (w == null) throw new Exception(ex.Message + " in: " + statement.Sql, ex);
-                        w.Error(ex.Message);
-                        w.Done(doneToken == 0xFF ? (byte)0xFE : doneToken, 0x02, 0, 0);
+                        w.Fail(ex.Message, failToken);
                         return false;
                     }
                 }
