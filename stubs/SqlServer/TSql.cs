@@ -260,6 +260,9 @@ namespace SqlServerStandIn
                     case "STRING_AGG":
                         replacement = Tokenize("group_concat(" + Join(args[0]) + "," + Join(args[1]) + ")");
                         break;
+                    case "LEN":
+                        replacement = Tokenize("length(rtrim(" + Join(args[0]) + "))");
+                        break;
                     case "RIGHT":
                         replacement = Tokenize("substr(" + Join(args[0]) + ",-(" + Join(args[1]) + "))");
                         break;
