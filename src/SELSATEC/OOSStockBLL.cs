@@ -143,7 +143,7 @@ namespace SELSATEC
                        int newStockQty = (int)_ent.StockCurrentQty + _OperateQty;
                        // The statement is also written to sw, so the report shows exactly what was
                        // run.
-                       string updSQl =string.Format( "Update Tbl_StockProdRunStamp set StockCurrentQty = {1} where BaseStockID = '{0}'",_ent.BaseStockID,newStockQty);
+                       string updSQl =string.Format( "Update Tbl_StockProdRunStamp set StockCurrentQty = StockCurrentQty + ({1}) where BaseStockID = '{0}'",_ent.BaseStockID,_OperateQty);
                        sw.WriteLine("Update Tbl_StockProdRunStamp new stock Qty:");
                        sw.WriteLine(updSQl);
                        SELSATECBase _oobase = new SELSATECBase();
