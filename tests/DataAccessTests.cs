@@ -31,6 +31,7 @@ namespace SELSATEC.Tests
             DataTable page = db.SqlDataQuery(1, 2, "select LevelID from Tbl_ServiceLevel where LevelID > 100 order by LevelID");
             Assert.Equal(103, (int)page.Rows.Cast<DataRow>().Single()["LevelID"]);
             Assert.Equal("[{\"LevelID\":\"103\"}]", db.DataTableToJson(page));
+            Assert.Equal("[{\"Name\":\"say \\\"hi\\\"\"}]", db.DataTableToJson(db.GetDBDataBySQL("select 'say \"hi\"' as Name")));
             Assert.Throws<Exception>(() => db.SqlDataQuery(0, 2, "select * from NoSuchTable"));
 
             Assert.Equal(2, db.ExecuteSqlTran(new List<string> { "delete from Tbl_ServiceLevel where LevelID = 103", "update Tbl_ServiceLevel set LevelName = 'N' where LevelID = 101" }));

@@ -159,13 +159,13 @@ namespace SELSATEC
                     {
                         if (j < table.Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + table.Columns[j].ColumnName.ToString() + "\":\"" + table.Rows[i][j].ToString() + "\",");//"column":"value",
+                            JsonString.Append("\"" + table.Columns[j].ColumnName.ToString() + "\":\"" + JsonEscape(table.Rows[i][j].ToString()) + "\",");//"column":"value",
                         }
 
                         else if (j == table.Columns.Count - 1)
 
                         {
-                            JsonString.Append("\"" + table.Columns[j].ColumnName.ToString() + "\":\"" + table.Rows[i][j].ToString() + "\"");//"column":"value"
+                            JsonString.Append("\"" + table.Columns[j].ColumnName.ToString() + "\":\"" + JsonEscape(table.Rows[i][j].ToString()) + "\"");//"column":"value"
 
                         }
 
@@ -190,6 +190,26 @@ namespace SELSATEC
 
             return JsonString.ToString();
 
+        }
+        private static string JsonEscape(string s)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < 0x20) sb.Append("\\u" + ((int)c).ToString("x4"));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
         }
         #endregion
     }
