@@ -197,6 +197,7 @@ namespace SELSATEC.Tests
             string stem = "FG-X" + DateTime.Now.ToString("yyMMdd");
             Assert.Equal(stem + "-01", Tbl_AutoNumClass.CreatePiNo("KB", "V1"));
             Assert.Equal(stem + "-02", Tbl_AutoNumClass.CreatePiNo("KB", "V1"));
+            Assert.Equal(stem + "-03", Tbl_AutoNumClass.CreatePiNo("KB", "V1"));
             Assert.Equal("V1", Database.Scalar("select PIVndSeqNO from Tbl_PI where PI_No = @p0", stem + "-02"));
         }
 

@@ -24,7 +24,7 @@ namespace SELSATEC
         /// <returns>订单顺序号</returns>
       public static string CreateOrderNO(string keyid)
         {
-            lock (keyid.ToString())
+            lock (string.Intern(keyid))
             {
                 System.Data.SqlClient.SqlParameter[] parameter ={ 
                 new System.Data.SqlClient.SqlParameter(){ParameterName="@KeyID",Value=keyid}
@@ -47,7 +47,7 @@ namespace SELSATEC
       {
           string keyid= "";
           keyid = _brandId + "_" + _BaseTableName;
-          lock (keyid.ToString())
+          lock (string.Intern(keyid))
           {
               System.Data.SqlClient.SqlParameter[] parameter ={ 
                 new System.Data.SqlClient.SqlParameter(){ParameterName="@KeyID",Value=keyid}
@@ -70,7 +70,7 @@ namespace SELSATEC
         /// </summary>
         public static string CreatePiNo(string brandId,string _PITitleID)
         {
-            lock (brandId)
+            lock (string.Intern(brandId))
             {
                 string sNo = "FG-";
 
@@ -88,7 +88,7 @@ where Brand='{0}'
           string strtbl = string.Format(@"
 select  PI_No from Tbl_PI
 where PI_No like '{0}%'
-order  by CreateOn desc
+order  by CreateOn desc, LEN(PI_No) desc, PI_No desc
 ",EscapeSql(sNo));
 
                 DataTable dt= GetDBDataTble(strtbl, null);
