@@ -104,6 +104,15 @@ namespace SELSATEC.Tests
             Assert.Equal("300", Database.Cells(items, "OrderQty"));
             Assert.Equal("1/1", Database.Scalar("select ItemRowId from T_OrderProductItemVarData where MaximNO = @p0", no));
             Assert.Contains("<Text>Red</Text>", Database.Scalar("select XMLData from T_OrderProductItemVarDefine where MaximNO = @p0", no).ToString());
+            // A format without a custom label definition still imports, with an empty definition.
+            Seed("NC");
+            Database.Exec("delete from Tbl_CUSTVarDataName where BrandType = 'NC'");
+            no = Import("NC", Lines("NC", new object[] { "P2", 100, "Red" }));
+            Assert.DoesNotContain("Red", Database.Scalar("select XMLData from T_OrderProductItemVarDefine where MaximNO = @p0", no).ToString());
+            Seed("NB");
+            Database.Exec("update Tbl_CUSTVarDataName set XMLData = null where BrandType = 'NB'");
+            no = Import("NB", Lines("NB", new object[] { "P2", 100, "Red" }));
+            Assert.DoesNotContain("Red", Database.Scalar("select XMLData from T_OrderProductItemVarDefine where MaximNO = @p0", no).ToString());
 
             Seed("AB");
             var sw = new StringWriter();

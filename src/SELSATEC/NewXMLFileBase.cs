@@ -125,15 +125,17 @@ namespace SELSATEC
                 DataTable OrderSthPackInstTaleAndDataCust = SELSATECBase.GetDBDataTble(" select * from Tbl_CUSTVarDataName where BrandType=@BrandType and Formatid=@Formatid ", NewBrandFormatParas(brand, FormatidValue));
                 DataSet xmlOrderSthPackInstInfo = new DataSet();
                 // Only the first custom row's XMLData is read. The label-definition steps further
-                // down read Tables[0] and its first row, so they fail whenever no custom row
-                // exists or its XML holds no rows.
-                if(OrderSthPackInstTaleAndDataCust.Rows.Count>0)
+                // down read Tables[0] and its first row; with no custom row, or no XML or no rows in
+                // it, they get an empty one and write an empty definition.
+                if(OrderSthPackInstTaleAndDataCust.Rows.Count>0 && OrderSthPackInstTaleAndDataCust.Rows[0]["XMLData"].ToString().Trim() != "")
                 {
                     using (StringReader reader = new StringReader(OrderSthPackInstTaleAndDataCust.Rows[0]["XMLData"].ToString()))
                     {
                         xmlOrderSthPackInstInfo.ReadXml(reader);
                     }
                 }
+                if (xmlOrderSthPackInstInfo.Tables.Count == 0) xmlOrderSthPackInstInfo.Tables.Add();
+                if (xmlOrderSthPackInstInfo.Tables[0].Rows.Count == 0) xmlOrderSthPackInstInfo.Tables[0].Rows.Add();
 
                 //订单入库变化表 订单头
                 DataTable OrderHeaderTaleAndData = SELSATECBase.GetDBDataTble(" select * from Tbl_OrderHeaderVarDataName where BrandType=@BrandType and Formatid=@Formatid ", NewBrandFormatParas(brand, FormatidValue));
